@@ -1,4 +1,4 @@
-#:project ../src/agents_
+#:project ../src/agents
 using System;
 using System.Threading.Tasks;
 using telleren.agents;
